@@ -1004,4 +1004,144 @@ namespace AxDSOFramer
             }
         }
     }
+    
+    public delegate void _DFramerCtlEvents_OnFileCommandEventHandler(object sender, _DFramerCtlEvents_OnFileCommandEvent e);
+    
+    public class _DFramerCtlEvents_OnFileCommandEvent
+    {
+        
+        public DSOFramer.dsoFileCommandType item;
+        
+        public bool cancel;
+        
+        public _DFramerCtlEvents_OnFileCommandEvent(DSOFramer.dsoFileCommandType item, bool cancel)
+        {
+            this.item = item;
+            this.cancel = cancel;
+        }
+    }
+    
+    public delegate void _DFramerCtlEvents_OnDocumentOpenedEventHandler(object sender, _DFramerCtlEvents_OnDocumentOpenedEvent e);
+    
+    public class _DFramerCtlEvents_OnDocumentOpenedEvent
+    {
+        
+        public string file;
+        
+        public object document;
+        
+        public _DFramerCtlEvents_OnDocumentOpenedEvent(string file, object document)
+        {
+            this.file = file;
+            this.document = document;
+        }
+    }
+    
+    public delegate void _DFramerCtlEvents_OnActivationChangeEventHandler(object sender, _DFramerCtlEvents_OnActivationChangeEvent e);
+    
+    public class _DFramerCtlEvents_OnActivationChangeEvent
+    {
+        
+        public bool fGoingActive;
+        
+        public _DFramerCtlEvents_OnActivationChangeEvent(bool fGoingActive)
+        {
+            this.fGoingActive = fGoingActive;
+        }
+    }
+    
+    public delegate void _DFramerCtlEvents_BeforeDocumentClosedEventHandler(object sender, _DFramerCtlEvents_BeforeDocumentClosedEvent e);
+    
+    public class _DFramerCtlEvents_BeforeDocumentClosedEvent
+    {
+        
+        public object document;
+        
+        public bool cancel;
+        
+        public _DFramerCtlEvents_BeforeDocumentClosedEvent(object document, bool cancel)
+        {
+            this.document = document;
+            this.cancel = cancel;
+        }
+    }
+    
+    public delegate void _DFramerCtlEvents_BeforeDocumentSavedEventHandler(object sender, _DFramerCtlEvents_BeforeDocumentSavedEvent e);
+    
+    public class _DFramerCtlEvents_BeforeDocumentSavedEvent
+    {
+        
+        public object document;
+        
+        public string location;
+        
+        public bool cancel;
+        
+        public _DFramerCtlEvents_BeforeDocumentSavedEvent(object document, string location, bool cancel)
+        {
+            this.document = document;
+            this.location = location;
+            this.cancel = cancel;
+        }
+    }
+    
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxFramerControlEventMulticaster : DSOFramer._DFramerCtlEvents
+    {
+        
+        private AxFramerControl parent;
+        
+        public AxFramerControlEventMulticaster(AxFramerControl parent)
+        {
+            this.parent = parent;
+        }
+        
+        public virtual void OnFileCommand(DSOFramer.dsoFileCommandType item, ref bool cancel)
+        {
+            _DFramerCtlEvents_OnFileCommandEvent onfilecommandEvent = new _DFramerCtlEvents_OnFileCommandEvent(item, cancel);
+            this.parent.RaiseOnOnFileCommand(this.parent, onfilecommandEvent);
+            cancel = onfilecommandEvent.cancel;
+        }
+        
+        public virtual void OnDocumentOpened(string file, object document)
+        {
+            _DFramerCtlEvents_OnDocumentOpenedEvent ondocumentopenedEvent = new _DFramerCtlEvents_OnDocumentOpenedEvent(file, document);
+            this.parent.RaiseOnOnDocumentOpened(this.parent, ondocumentopenedEvent);
+        }
+        
+        public virtual void OnDocumentClosed()
+        {
+            this.parent.RaiseOnOnDocumentClosed(this.parent, System.EventArgs.Empty);
+        }
+        
+        public virtual void OnActivationChange(bool fGoingActive)
+        {
+            _DFramerCtlEvents_OnActivationChangeEvent onactivationchangeEvent = new _DFramerCtlEvents_OnActivationChangeEvent(fGoingActive);
+            this.parent.RaiseOnOnActivationChange(this.parent, onactivationchangeEvent);
+        }
+        
+        public virtual void BeforeDocumentClosed(object document, ref bool cancel)
+        {
+            _DFramerCtlEvents_BeforeDocumentClosedEvent beforedocumentclosedEvent = new _DFramerCtlEvents_BeforeDocumentClosedEvent(document, cancel);
+            this.parent.RaiseOnBeforeDocumentClosed(this.parent, beforedocumentclosedEvent);
+            cancel = beforedocumentclosedEvent.cancel;
+        }
+        
+        public virtual void BeforeDocumentSaved(object document, string location, ref bool cancel)
+        {
+            _DFramerCtlEvents_BeforeDocumentSavedEvent beforedocumentsavedEvent = new _DFramerCtlEvents_BeforeDocumentSavedEvent(document, location, cancel);
+            this.parent.RaiseOnBeforeDocumentSaved(this.parent, beforedocumentsavedEvent);
+            cancel = beforedocumentsavedEvent.cancel;
+        }
+        
+        public virtual void OnPrintPreviewExit()
+        {
+            this.parent.RaiseOnOnPrintPreviewExit(this.parent, System.EventArgs.Empty);
+        }
+        
+        public virtual void NotifyCtrlReady()
+        {
+            this.parent.RaiseOnNotifyCtrlReady(this.parent, System.EventArgs.Empty);
+        }
+    }
 }
