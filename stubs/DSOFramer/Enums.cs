@@ -4,7 +4,6 @@ namespace DSOFramer
 {
     public enum dsoBorderStyle
     {
-        dsoBorderNone = 0,
         dsoBorderFlat = 1,
     }
 

@@ -36,12 +36,6 @@ namespace DSOFramer
 
         private string ftpFolder;
 
-        public FramerControl()
-        {
-            this.DocVariables = new Dictionary<string, string>();
-            this.Values = new Dictionary<string, string>();
-        }
-
         public object ActiveDocument
         {
             get { return this.document; }
@@ -105,9 +99,9 @@ namespace DSOFramer
 
         public dsoShowDialogType LastDialog { get; private set; }
 
-        public Dictionary<string, string> DocVariables { get; private set; }
+        public Dictionary<string, string> DocVariables { get; } = new Dictionary<string, string>();
 
-        public Dictionary<string, string> Values { get; private set; }
+        public Dictionary<string, string> Values { get; } = new Dictionary<string, string>();
 
         public void Activate()
         {
